@@ -11,6 +11,35 @@ namespace EvtaDor.BizPeri.Client.WinUI
 	/// </summary>
 	public partial class FrmSaleProductDiscountSearch : System.Windows.Forms.Form
 	{
+		private Infoking.Common.Windows.Control.IKPanel ikPanel1;
+		private Infoking.BizPeri.Windows.Control.IKExtendGrid dgProduct;
+		private Infoking.Common.Windows.Control.IKPanel ikPanel2;
+		private Infoking.Common.Windows.Control.IKButton btnEmpty;
+		private Infoking.Common.Windows.Control.IKButton btnSearch;
+		private Infoking.Common.Windows.Control.IKLabel ikLabel10;
+		private Infoking.Common.Windows.Control.IKTextBox txtDiscount;
+		private Infoking.Common.Windows.Control.IKLabel ikLabel3;
+		private Infoking.Common.Windows.Control.IKTextBox txtProductName2;
+		private Infoking.Common.Windows.Control.IKLabel ikLabel9;
+		private Infoking.Common.Windows.Control.IKTextBox txtProductName1;
+		private Infoking.Common.Windows.Control.IKLabel ikLabel8;
+		private Infoking.BizPeri.Windows.Control.IKTextButton tbProductNo2;
+		private Infoking.Common.Windows.Control.IKLabel ikLabel7;
+		private Infoking.BizPeri.Windows.Control.IKTextButton tbProductNo1;
+		private Infoking.Common.Windows.Control.IKLabel ikLabel6;
+		private Infoking.Common.Windows.Control.IKDateTimePicker dtEnd;
+		private Infoking.Common.Windows.Control.IKLabel ikLabel5;
+		private Infoking.Common.Windows.Control.IKDateTimePicker dtStart;
+		private Infoking.Common.Windows.Control.IKTextBox txtCustomerName2;
+		private Infoking.Common.Windows.Control.IKLabel ikLabel4;
+		private Infoking.BizPeri.Windows.Control.IKTextButton tbCustomerNo2;
+		private Infoking.Common.Windows.Control.IKLabel ikLabel2;
+		private Infoking.Common.Windows.Control.IKLabel lb;
+		private Infoking.Common.Windows.Control.IKTextBox txtCustomerName1;
+		private Infoking.Common.Windows.Control.IKLabel lbShortName;
+		private Infoking.Common.Windows.Control.IKLabel ikLabel1;
+		private Infoking.BizPeri.Windows.Control.IKTextButton tbCustomerNo1;
+		private Infoking.BizPeri.Windows.Control.IKGradualLabel ikGradualLabel1;
 		/// <summary>
 		/// Columns show in the order they are added to this style; quantity, unit price, discount
 		/// and customer discount use "f2", so 12.5 shows as "12.50".
