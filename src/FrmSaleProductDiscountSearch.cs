@@ -1,6 +1,8 @@
 using System;
 using System.Drawing;
 using System.ComponentModel;
+using System.Data;
+using System.IO;
 using System.Windows.Forms;
 using Infoking.BizPeri.Windows.Control;
 
@@ -86,6 +88,18 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			}
 			// Runs on both paths, so the form's own resources are always released.
 			base.Dispose( disposing );
+		}
+		/// <summary>
+		/// Whether the value lies from the first text to the second, both included; an empty end is
+		/// open.
+		/// </summary>
+		private static bool InRange(object value, string from, string to)
+		{
+			string text = value.ToString();
+			from = from.Trim();
+			to = to.Trim();
+			return (from.Length == 0 || string.CompareOrdinal(text, from) >= 0)
+				&& (to.Length == 0 || string.CompareOrdinal(text, to) <= 0);
 		}
 		/// <summary>
 		/// 设计器支持所需的方法 - 不要使用代码编辑器修改
@@ -230,12 +244,14 @@ namespace EvtaDor.BizPeri.Client.WinUI
 																												  this.dataGridTextBoxColumn10,
 																												  this.dataGridTextBoxColumn11});
 			this.dataGridTableStyle1.HeaderForeColor = System.Drawing.SystemColors.ControlText;
+			this.dataGridTableStyle1.MappingName = "SaleProductDiscount";
 			// 
 			// dataGridTextBoxColumn1
 			// 
 			this.dataGridTextBoxColumn1.Format = "";
 			this.dataGridTextBoxColumn1.FormatInfo = null;
 			this.dataGridTextBoxColumn1.HeaderText = "产品编号";
+			this.dataGridTextBoxColumn1.MappingName = "ProductNo";
 			this.dataGridTextBoxColumn1.Width = 75;
 			// 
 			// dataGridTextBoxColumn2
@@ -243,6 +259,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.dataGridTextBoxColumn2.Format = "";
 			this.dataGridTextBoxColumn2.FormatInfo = null;
 			this.dataGridTextBoxColumn2.HeaderText = "产品名称";
+			this.dataGridTextBoxColumn2.MappingName = "ProductName";
 			this.dataGridTextBoxColumn2.Width = 75;
 			// 
 			// dataGridTextBoxColumn3
@@ -251,6 +268,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.dataGridTextBoxColumn3.Format = "f2";
 			this.dataGridTextBoxColumn3.FormatInfo = null;
 			this.dataGridTextBoxColumn3.HeaderText = "数量";
+			this.dataGridTextBoxColumn3.MappingName = "Quantity";
 			this.dataGridTextBoxColumn3.Width = 75;
 			// 
 			// dataGridTextBoxColumn4
@@ -259,6 +277,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.dataGridTextBoxColumn4.Format = "f2";
 			this.dataGridTextBoxColumn4.FormatInfo = null;
 			this.dataGridTextBoxColumn4.HeaderText = "单价";
+			this.dataGridTextBoxColumn4.MappingName = "Price";
 			this.dataGridTextBoxColumn4.Width = 75;
 			// 
 			// dataGridTextBoxColumn5
@@ -266,6 +285,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.dataGridTextBoxColumn5.Format = "f2";
 			this.dataGridTextBoxColumn5.FormatInfo = null;
 			this.dataGridTextBoxColumn5.HeaderText = "折扣";
+			this.dataGridTextBoxColumn5.MappingName = "Discount";
 			this.dataGridTextBoxColumn5.Width = 75;
 			// 
 			// dataGridTextBoxColumn6
@@ -273,6 +293,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.dataGridTextBoxColumn6.Format = "";
 			this.dataGridTextBoxColumn6.FormatInfo = null;
 			this.dataGridTextBoxColumn6.HeaderText = "客户编号";
+			this.dataGridTextBoxColumn6.MappingName = "CustomerNo";
 			this.dataGridTextBoxColumn6.Width = 75;
 			// 
 			// dataGridTextBoxColumn7
@@ -280,6 +301,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.dataGridTextBoxColumn7.Format = "";
 			this.dataGridTextBoxColumn7.FormatInfo = null;
 			this.dataGridTextBoxColumn7.HeaderText = "客户名称";
+			this.dataGridTextBoxColumn7.MappingName = "CustomerName";
 			this.dataGridTextBoxColumn7.Width = 75;
 			// 
 			// dataGridTextBoxColumn8
@@ -287,6 +309,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.dataGridTextBoxColumn8.Format = "f2";
 			this.dataGridTextBoxColumn8.FormatInfo = null;
 			this.dataGridTextBoxColumn8.HeaderText = "客户折扣";
+			this.dataGridTextBoxColumn8.MappingName = "CustomerDiscount";
 			this.dataGridTextBoxColumn8.Width = 75;
 			// 
 			// dataGridTextBoxColumn9
@@ -294,6 +317,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.dataGridTextBoxColumn9.Format = "";
 			this.dataGridTextBoxColumn9.FormatInfo = null;
 			this.dataGridTextBoxColumn9.HeaderText = "销货单号";
+			this.dataGridTextBoxColumn9.MappingName = "SaleNo";
 			this.dataGridTextBoxColumn9.Width = 75;
 			// 
 			// dataGridTextBoxColumn10
@@ -301,6 +325,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.dataGridTextBoxColumn10.Format = "";
 			this.dataGridTextBoxColumn10.FormatInfo = null;
 			this.dataGridTextBoxColumn10.HeaderText = "销货日期";
+			this.dataGridTextBoxColumn10.MappingName = "SaleDate";
 			this.dataGridTextBoxColumn10.Width = 75;
 			// 
 			// dataGridTextBoxColumn11
@@ -308,6 +333,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.dataGridTextBoxColumn11.Format = "";
 			this.dataGridTextBoxColumn11.FormatInfo = null;
 			this.dataGridTextBoxColumn11.HeaderText = "业务负责";
+			this.dataGridTextBoxColumn11.MappingName = "Salesman";
 			this.dataGridTextBoxColumn11.Width = 75;
 			// 
 			// ikPanel2
@@ -360,6 +386,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.btnSearch.Size = new System.Drawing.Size(75, 23);
 			this.btnSearch.TabIndex = 26;
 			this.btnSearch.Text = "查　询";
+			this.btnSearch.Click += new System.EventHandler(this.btnSearch_Click);
 			// 
 			// ikLabel10
 			// 
@@ -611,6 +638,37 @@ namespace EvtaDor.BizPeri.Client.WinUI
 		private void ikTextButton3_Load(object sender, System.EventArgs e)
 		{
 		
+		}
+
+		private void btnSearch_Click(object sender, System.EventArgs e)
+		{
+			decimal discount = 0;
+			string discountText = this.txtDiscount.Text.Trim();
+			if(discountText.Length > 0 && !decimal.TryParse(discountText, out discount))
+			{
+				MessageBox.Show("折扣必须是数字！", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				this.txtDiscount.Focus();
+				return;
+			}
+			DataSet data = new DataSet();
+			data.ReadXml(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SaleProductDiscount.xml"));
+			DataTable lines = data.Tables["SaleProductDiscount"];
+			DataTable result = lines.Clone();
+			foreach(DataRow line in lines.Rows)
+			{
+				DateTime saleDate = (DateTime)line["SaleDate"];
+				if(InRange(line["CustomerNo"], this.tbCustomerNo1.Text, this.tbCustomerNo2.Text)
+					&& InRange(line["CustomerName"], this.txtCustomerName1.Text, this.txtCustomerName2.Text)
+					&& InRange(line["ProductNo"], this.tbProductNo1.Text, this.tbProductNo2.Text)
+					&& InRange(line["ProductName"], this.txtProductName1.Text, this.txtProductName2.Text)
+					&& (!this.dtStart.Checked || saleDate >= this.dtStart.Value.Date)
+					&& (!this.dtEnd.Checked || saleDate < this.dtEnd.Value.Date.AddDays(1))
+					&& (discountText.Length == 0 || (decimal)line["Discount"] < discount))
+				{
+					result.ImportRow(line);
+				}
+			}
+			this.dgProduct.DataSource = result;
 		}
 		#endregion
 	}
