@@ -377,6 +377,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.btnEmpty.Size = new System.Drawing.Size(75, 23);
 			this.btnEmpty.TabIndex = 27;
 			this.btnEmpty.Text = "清　空";
+			this.btnEmpty.Click += new System.EventHandler(this.btnEmpty_Click);
 			// 
 			// btnSearch
 			// 
@@ -669,6 +670,21 @@ namespace EvtaDor.BizPeri.Client.WinUI
 				}
 			}
 			this.dgProduct.DataSource = result;
+		}
+
+		private void btnEmpty_Click(object sender, System.EventArgs e)
+		{
+			this.tbCustomerNo1.Text = "";
+			this.tbCustomerNo2.Text = "";
+			this.txtCustomerName1.Text = "";
+			this.txtCustomerName2.Text = "";
+			this.tbProductNo1.Text = "";
+			this.tbProductNo2.Text = "";
+			this.txtProductName1.Text = "";
+			this.txtProductName2.Text = "";
+			this.txtDiscount.Text = "";
+			this.dtStart.Checked = false;
+			this.dtEnd.Checked = false;
 		}
 		#endregion
 	}

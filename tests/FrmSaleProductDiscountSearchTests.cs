@@ -131,5 +131,28 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests
 				Assert.Same(discount, form.ActiveControl);
 			}
 		}
+
+		[Fact]
+		public void ClearEmptiesTheCriteriaAndKeepsTheRows()
+		{
+			using(FrmSaleProductDiscountSearch form = Open())
+			{
+				string[] boxes = { "tbCustomerNo1", "tbCustomerNo2", "txtCustomerName1", "txtCustomerName2", "tbProductNo1", "tbProductNo2", "txtProductName1", "txtProductName2", "txtDiscount" };
+				foreach(string box in boxes)
+				{
+					Find<Control>(form, box).Text = "9";
+				}
+				Find<DateTimePicker>(form, "dtStart").Checked = true;
+				Find<DateTimePicker>(form, "dtEnd").Checked = true;
+				Search(form);
+				DataGrid grid = Find<DataGrid>(form, "dgProduct");
+				object shown = grid.DataSource;
+				Find<Button>(form, "btnEmpty").PerformClick();
+				Assert.All(boxes, box => Assert.Equal("", Find<Control>(form, box).Text));
+				Assert.False(Find<DateTimePicker>(form, "dtStart").Checked);
+				Assert.False(Find<DateTimePicker>(form, "dtEnd").Checked);
+				Assert.Same(shown, grid.DataSource);
+			}
+		}
 	}
 }
