@@ -459,7 +459,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.tbProductNo2.ReadOnly = false;
 			this.tbProductNo2.Size = new System.Drawing.Size(150, 23);
 			this.tbProductNo2.TabIndex = 18;
-			this.tbProductNo2.Load += new System.EventHandler(this.ikTextButton3_Load);
+			this.tbProductNo2.Load += new System.EventHandler(this.tbProductNo2_Load);
 			// 
 			// ikLabel7
 			// 
@@ -636,7 +636,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 		#endregion
 
 		#region 事件处理函数
-		private void ikTextButton3_Load(object sender, System.EventArgs e)
+		private void tbProductNo2_Load(object sender, System.EventArgs e)
 		{
 		
 		}
