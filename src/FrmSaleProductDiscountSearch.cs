@@ -36,9 +36,9 @@ namespace EvtaDor.BizPeri.Client.WinUI
 		private Infoking.Common.Windows.Control.IKLabel ikLabel4;
 		private Infoking.BizPeri.Windows.Control.IKTextButton tbCustomerNo2;
 		private Infoking.Common.Windows.Control.IKLabel ikLabel2;
-		private Infoking.Common.Windows.Control.IKLabel lb;
+		private Infoking.Common.Windows.Control.IKLabel lbSaleDate;
 		private Infoking.Common.Windows.Control.IKTextBox txtCustomerName1;
-		private Infoking.Common.Windows.Control.IKLabel lbShortName;
+		private Infoking.Common.Windows.Control.IKLabel lbCustomerName;
 		private Infoking.Common.Windows.Control.IKLabel ikLabel1;
 		private Infoking.BizPeri.Windows.Control.IKTextButton tbCustomerNo1;
 		private Infoking.BizPeri.Windows.Control.IKGradualLabel ikGradualLabel1;
@@ -143,9 +143,9 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.ikLabel4 = new Infoking.Common.Windows.Control.IKLabel();
 			this.tbCustomerNo2 = new Infoking.BizPeri.Windows.Control.IKTextButton();
 			this.ikLabel2 = new Infoking.Common.Windows.Control.IKLabel();
-			this.lb = new Infoking.Common.Windows.Control.IKLabel();
+			this.lbSaleDate = new Infoking.Common.Windows.Control.IKLabel();
 			this.txtCustomerName1 = new Infoking.Common.Windows.Control.IKTextBox();
-			this.lbShortName = new Infoking.Common.Windows.Control.IKLabel();
+			this.lbCustomerName = new Infoking.Common.Windows.Control.IKLabel();
 			this.ikLabel1 = new Infoking.Common.Windows.Control.IKLabel();
 			this.tbCustomerNo1 = new Infoking.BizPeri.Windows.Control.IKTextButton();
 			this.ikGradualLabel1 = new Infoking.BizPeri.Windows.Control.IKGradualLabel(this.components);
@@ -358,9 +358,9 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.ikPanel2.Controls.Add(this.ikLabel4);
 			this.ikPanel2.Controls.Add(this.tbCustomerNo2);
 			this.ikPanel2.Controls.Add(this.ikLabel2);
-			this.ikPanel2.Controls.Add(this.lb);
+			this.ikPanel2.Controls.Add(this.lbSaleDate);
 			this.ikPanel2.Controls.Add(this.txtCustomerName1);
-			this.ikPanel2.Controls.Add(this.lbShortName);
+			this.ikPanel2.Controls.Add(this.lbCustomerName);
 			this.ikPanel2.Controls.Add(this.ikLabel1);
 			this.ikPanel2.Controls.Add(this.tbCustomerNo1);
 			this.ikPanel2.Dock = System.Windows.Forms.DockStyle.Top;
@@ -556,15 +556,15 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.ikLabel2.Text = "------------";
 			this.ikLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
-			// lb
+			// lbSaleDate
 			// 
-			this.lb.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.lb.Location = new System.Drawing.Point(12, 71);
-			this.lb.Name = "lb";
-			this.lb.Size = new System.Drawing.Size(84, 20);
-			this.lb.TabIndex = 4;
-			this.lb.Text = "销货日期：";
-			this.lb.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.lbSaleDate.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.lbSaleDate.Location = new System.Drawing.Point(12, 71);
+			this.lbSaleDate.Name = "lbSaleDate";
+			this.lbSaleDate.Size = new System.Drawing.Size(84, 20);
+			this.lbSaleDate.TabIndex = 4;
+			this.lbSaleDate.Text = "销货日期：";
+			this.lbSaleDate.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
 			// txtCustomerName1
 			// 
@@ -573,15 +573,15 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.txtCustomerName1.Size = new System.Drawing.Size(150, 25);
 			this.txtCustomerName1.TabIndex = 5;
 			// 
-			// lbShortName
+			// lbCustomerName
 			// 
-			this.lbShortName.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.lbShortName.Location = new System.Drawing.Point(12, 40);
-			this.lbShortName.Name = "lbShortName";
-			this.lbShortName.Size = new System.Drawing.Size(84, 20);
-			this.lbShortName.TabIndex = 2;
-			this.lbShortName.Text = "客户名称：";
-			this.lbShortName.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.lbCustomerName.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.lbCustomerName.Location = new System.Drawing.Point(12, 40);
+			this.lbCustomerName.Name = "lbCustomerName";
+			this.lbCustomerName.Size = new System.Drawing.Size(84, 20);
+			this.lbCustomerName.TabIndex = 2;
+			this.lbCustomerName.Text = "客户名称：";
+			this.lbCustomerName.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
 			// ikLabel1
 			// 
